@@ -217,7 +217,9 @@ namespace DecrypterComponents
     private void FileSelectForm_FormClosing(object sender, FormClosingEventArgs e)
     {
       // Application.Exit raises FormClosing with a different reason, so this does not run again.
-      if (e.CloseReason == CloseReason.UserClosing)
+      // Mono raises it as UserClosing when the found key hides the modal form, which is no longer
+      // visible then.
+      if (e.CloseReason == CloseReason.UserClosing && Visible)
         Application.Exit();
     }
 

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace DecrypterComponents
+{
+    public partial class KeyNotFoundDialog : Form
+    {
+        public KeyNotFoundDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace DecrypterComponents
+{
+    public class BruteforcerTests
+    {
+        /// <summary>
+        /// Starts the toy's workers and collects what they report, until a while after the first
+        /// report.
+        /// </summary>
+        private static List<object> Search(int threads, string encryptedPath, string originalPath)
+        {
+            List<object> reports = new List<object>();
+            ManualResetEventSlim reported = new ManualResetEventSlim();
+            ToyBruteforcer bruteforcer = new ToyBruteforcer
+            {
+                OnWorkersFinished = p => { lock (reports) reports.Add(p); reported.Set(); },
+                OnError = (e, exit) => { lock (reports) reports.Add(Tuple.Create(e, exit)); reported.Set(); }
+            };
+
+            bruteforcer.StartWorkers(threads, new BaseBruteforcer.Params { EncryptedPath = encryptedPath, OriginalPath = originalPath });
+            Assert.True(reported.Wait(TimeSpan.FromSeconds(30)));
+            Thread.Sleep(500);
+            return reports;
+        }
+
+        [Fact]
+        public void KeyFoundByOneWorkerIsReportedOnce()
+        {
+            using (Toy toy = new Toy())
+            {
+                string original = toy.Write("a.txt", Encoding.ASCII.GetBytes("hello toy world"), 40001);
+
+                List<object> reports = Search(4, original + ".toy", original);
+
+                byte[] key = new byte[4];
+                new Random(40001).NextBytes(key);
+                Assert.Equal(key, Assert.IsType<BaseBruteforcer.Params>(Assert.Single(reports)).Key);
+            }
+        }
+
+        [Fact]
+        public void NoKeyAnywhereIsAnErrorThatKeepsTheProgramOpen()
+        {
+            using (Toy toy = new Toy())
+            {
+                string original = toy.Write("a.txt", Encoding.ASCII.GetBytes("hello toy world"));
+                File.WriteAllText(original, "other toy world");
+
+                Tuple<Exception, bool> error = Assert.IsType<Tuple<Exception, bool>>(Assert.Single(Search(2, original + ".toy", original)));
+                Assert.IsType<KeyNotFoundException>(error.Item1);
+                Assert.False(error.Item2);
+            }
+        }
+
+        [Fact]
+        public void WorkerThatThrowsIsAnErrorThatExits()
+        {
+            Tuple<Exception, bool> error = Assert.IsType<Tuple<Exception, bool>>(Assert.Single(Search(2, "missing.toy", "missing")));
+            Assert.IsType<FileNotFoundException>(error.Item1);
+            Assert.True(error.Item2);
+        }
+    }
+}
