@@ -34,13 +34,11 @@ namespace DecrypterComponents
         {
             using (Toy toy = new Toy())
             {
-                string original = toy.Write("a.txt", Encoding.ASCII.GetBytes("hello toy world"), 40001);
+                byte[] data = Encoding.ASCII.GetBytes("hello toy world");
 
-                List<object> reports = Search(4, original + ".toy", original);
+                List<object> reports = Search(4, toy.Encrypt("a.txt", data, 40001), toy.Plain("a.txt", data));
 
-                byte[] key = new byte[4];
-                new Random(40001).NextBytes(key);
-                Assert.Equal(key, Assert.IsType<BaseBruteforcer.Params>(Assert.Single(reports)).Key);
+                Assert.Equal(Toy.Key(40001), Assert.IsType<BaseBruteforcer.Params>(Assert.Single(reports)).Key);
             }
         }
 
@@ -49,10 +47,9 @@ namespace DecrypterComponents
         {
             using (Toy toy = new Toy())
             {
-                string original = toy.Write("a.txt", Encoding.ASCII.GetBytes("hello toy world"));
-                File.WriteAllText(original, "other toy world");
+                string encrypted = toy.Encrypt("a.txt", Encoding.ASCII.GetBytes("hello toy world"));
 
-                Tuple<Exception, bool> error = Assert.IsType<Tuple<Exception, bool>>(Assert.Single(Search(2, original + ".toy", original)));
+                Tuple<Exception, bool> error = Assert.IsType<Tuple<Exception, bool>>(Assert.Single(Search(2, encrypted, toy.Plain("a.txt", Encoding.ASCII.GetBytes("other toy world")))));
                 Assert.IsType<KeyNotFoundException>(error.Item1);
                 Assert.False(error.Item2);
             }

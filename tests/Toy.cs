@@ -4,10 +4,12 @@ using System.IO;
 namespace DecrypterComponents
 {
     /// <summary>
-    /// Writes files as the toy ransomware leaves them, in a folder of their own.
+    /// A folder of its own for files as the toy ransomware leaves them.
     /// </summary>
     public class Toy : IDisposable
     {
+        public const int Seed = 4242;
+
         public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public Toy()
@@ -15,23 +17,37 @@ namespace DecrypterComponents
             Directory.CreateDirectory(Folder);
         }
 
-        /// <summary>
-        /// Writes the original of name and its ".toy" file, encrypted with the key of seed.
-        /// Returns the original's path.
-        /// </summary>
-        public string Write(string name, byte[] data, int seed = 4242)
+        public static byte[] Key(int seed = Seed)
         {
-            string path = Path.Combine(Folder, name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, data);
-
             byte[] key = new byte[4];
             new Random(seed).NextBytes(key);
+            return key;
+        }
+
+        /// <summary>
+        /// Writes name + ".toy", encrypted with the key of seed, and returns its path.
+        /// </summary>
+        public string Encrypt(string name, byte[] data, int seed = Seed)
+        {
+            string path = Path.Combine(Folder, name + ".toy");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+
+            byte[] key = Key(seed);
             byte[] encrypted = (byte[])data.Clone();
             for (int i = 0; i < encrypted.Length; i++)
                 encrypted[i] ^= key[i % 4];
-            File.WriteAllBytes(path + ".toy", encrypted);
+            File.WriteAllBytes(path, encrypted);
 
+            return path;
+        }
+
+        /// <summary>
+        /// Writes a file as it is, and returns its path.
+        /// </summary>
+        public string Plain(string name, byte[] data)
+        {
+            string path = Path.Combine(Folder, name);
+            File.WriteAllBytes(path, data);
             return path;
         }
 
