@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -181,6 +182,28 @@ namespace DecrypterComponents
             Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "SaveLogButton"));
 
             Assert.Equal(log, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void WebsiteLinkOpensWithTheDecryptorsName()
+        {
+            // In place of the desktop's xdg-open, first on the PATH, a script writes the link.
+            string opened = Path.Combine(Toy.Folder, "opened");
+            string script = Toy.Plain("xdg-open", Encoding.ASCII.GetBytes("#!/bin/sh\necho \"$1\" > " + opened + ".new && mv " + opened + ".new " + opened + "\n"));
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Toy.Folder + ":" + path);
+
+            try
+            {
+                Ui.Find<StatusStrip>(Form, "StatusStrip").Items["WebsiteLabel"].PerformClick();
+                Ui.WaitFor(() => File.Exists(opened));
+                Assert.Equal("https://www.ralnetro.com?utm_source=Toy\n", File.ReadAllText(opened));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]
