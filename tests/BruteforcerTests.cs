@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using System.Threading;
 using Xunit;
 
 namespace DecrypterComponents
@@ -11,21 +10,24 @@ namespace DecrypterComponents
     {
         /// <summary>
         /// Starts the toy's workers and collects what they report, until a while after the first
-        /// report.
+        /// report. Started on the UI thread, as FileSelectForm starts them, they report there.
         /// </summary>
         private static List<object> Search(int threads, string encryptedPath, string originalPath)
         {
             List<object> reports = new List<object>();
-            ManualResetEventSlim reported = new ManualResetEventSlim();
             ToyBruteforcer bruteforcer = new ToyBruteforcer
             {
-                OnWorkersFinished = p => { lock (reports) reports.Add(p); reported.Set(); },
-                OnError = (e, exit) => { lock (reports) reports.Add(Tuple.Create(e, exit)); reported.Set(); }
+                OnWorkersFinished = p => reports.Add(p),
+                OnError = (e, exit) => reports.Add(Tuple.Create(e, exit))
             };
 
-            bruteforcer.StartWorkers(threads, new BaseBruteforcer.Params { EncryptedPath = encryptedPath, OriginalPath = originalPath });
-            Assert.True(reported.Wait(TimeSpan.FromSeconds(30)));
-            Thread.Sleep(500);
+            Ui.Run(() =>
+            {
+                bruteforcer.StartWorkers(threads, new BaseBruteforcer.Params { EncryptedPath = encryptedPath, OriginalPath = originalPath });
+                Ui.WaitFor(() => reports.Count > 0);
+                DateTime until = DateTime.Now.AddSeconds(0.5);
+                Ui.WaitFor(() => DateTime.Now > until);
+            });
             return reports;
         }
 

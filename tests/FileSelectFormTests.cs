@@ -16,8 +16,11 @@ namespace DecrypterComponents
         public void Dispose()
         {
             // Closed while visible, it would exit the application.
-            Form.Hide();
-            Form.Dispose();
+            Ui.Run(() =>
+            {
+                Form.Hide();
+                Form.Dispose();
+            });
             Toy.Dispose();
         }
 
@@ -46,85 +49,98 @@ namespace DecrypterComponents
         [InlineData(true, true)]
         public void StartIsEnabledOnceTheRequiredPathsAreSet(bool pair, bool note)
         {
-            ToyConfig config = new ToyConfig() { FilePairRequired = pair, RansomNoteRequired = note };
-            Show(config, new TestDecrypter(config), null);
-            Button start = Ui.Find<Button>(Form, "StartButton");
+            Ui.Run(() =>
+            {
+                ToyConfig config = new ToyConfig() { FilePairRequired = pair, RansomNoteRequired = note };
+                Show(config, new TestDecrypter(config), null);
+                Button start = Ui.Find<Button>(Form, "StartButton");
 
-            if (pair)
-            {
-                Browse("OpenEncryptedFileDialog", "EncryptedFileButton", Toy.Encrypt("a.txt", Text));
-                Assert.False(start.Enabled);
-                Browse("OpenOriginalFileDialog", "OriginalFileButton", Toy.Plain("a.txt", Text));
-                Assert.Equal(!note, start.Enabled);
-            }
-            if (note)
-            {
-                Browse("OpenRansomNoteDialog", "RansomNoteButton", Toy.Plain("note.txt", Text));
-                Assert.True(start.Enabled);
-            }
+                if (pair)
+                {
+                    Browse("OpenEncryptedFileDialog", "EncryptedFileButton", Toy.Encrypt("a.txt", Text));
+                    Assert.False(start.Enabled);
+                    Browse("OpenOriginalFileDialog", "OriginalFileButton", Toy.Plain("a.txt", Text));
+                    Assert.Equal(!note, start.Enabled);
+                }
+                if (note)
+                {
+                    Browse("OpenRansomNoteDialog", "RansomNoteButton", Toy.Plain("note.txt", Text));
+                    Assert.True(start.Enabled);
+                }
+            });
         }
 
         [Fact]
         public void RefusedPairIsNotSupportedAndKeepsTheEarlierPath()
         {
-            ToyConfig config = new ToyConfig();
-            Show(config, new ToyDecrypter(config), null);
-            BrowsePair();
+            Ui.Run(() =>
+            {
+                ToyConfig config = new ToyConfig();
+                Show(config, new ToyDecrypter(config), null);
+                BrowsePair();
 
-            Browse("OpenOriginalFileDialog", "OriginalFileButton", Toy.Plain("longer.txt", Encoding.ASCII.GetBytes("hello longer toy world")));
+                Browse("OpenOriginalFileDialog", "OriginalFileButton", Toy.Plain("longer.txt", Encoding.ASCII.GetBytes("hello longer toy world")));
 
-            Assert.Equal("File not supported", Ui.Find<Label>(Form, "OriginalFileSelectedLabel").Text);
-            Assert.True(Ui.Find<Button>(Form, "StartButton").Enabled);
+                Assert.Equal("File not supported", Ui.Find<Label>(Form, "OriginalFileSelectedLabel").Text);
+                Assert.True(Ui.Find<Button>(Form, "StartButton").Enabled);
+            });
         }
 
         [Fact]
         public void StartFindsTheKeyLoadsItAndShowsIt()
         {
-            ToyConfig config = new ToyConfig();
-            Form dialog = null;
-            bool exited = false;
-            EventHandler exit = (object o, EventArgs e) => exited = true;
-            Application.ApplicationExit += exit;
-
-            // Modal, as the example shows it. Hidden once the key is found, it ends without
-            // exiting the application.
-            Form = new FileSelectForm(config, new ToyDecrypter(config), new ToyBruteforcer());
-            Form.Shown += (object o, EventArgs e) =>
+            Ui.Run(() =>
             {
-                BrowsePair();
-                dialog = Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton"));
-            };
-            Form.ShowDialog();
-            Application.ApplicationExit -= exit;
+                ToyConfig config = new ToyConfig();
+                Form dialog = null;
 
-            Assert.Equal("481FC9CE", Ui.Find<TextBox>(dialog, "KeyTextBox").Text);
-            Assert.Equal(Toy.Key(), File.ReadAllBytes(config.KeyFile));
-            Assert.False(exited);
+                // Modal, as the example shows it. Hidden once the key is found, it ends without
+                // exiting the application.
+                Form = new FileSelectForm(config, new ToyDecrypter(config), new ToyBruteforcer());
+                Form.Shown += (object o, EventArgs e) =>
+                {
+                    BrowsePair();
+                    dialog = Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton"));
+                };
+                Form.ShowDialog();
+
+                Assert.Equal("481FC9CE", Ui.Find<TextBox>(dialog, "KeyTextBox").Text);
+                Assert.Equal(Toy.Key(), File.ReadAllBytes(config.KeyFile));
+
+                // A window shown after it still runs, as the example's MainForm does.
+                Assert.NotNull(Ui.Answer(DialogResult.OK, () => new Form().ShowDialog()));
+            });
         }
 
         [Fact]
         public void KeyFromGetParamsSkipsTheBruteforcer()
         {
-            // The bruteforcer would fail, having no file pair.
-            ToyConfig config = new ToyConfig() { FilePairRequired = false, RansomNoteRequired = true };
-            Show(config, new TestDecrypter(config), new ToyBruteforcer());
-            Browse("OpenRansomNoteDialog", "RansomNoteButton", Toy.Plain("note.txt", new byte[] { 1, 2, 3, 4 }));
+            Ui.Run(() =>
+            {
+                // The bruteforcer would fail, having no file pair.
+                ToyConfig config = new ToyConfig() { FilePairRequired = false, RansomNoteRequired = true };
+                Show(config, new TestDecrypter(config), new ToyBruteforcer());
+                Browse("OpenRansomNoteDialog", "RansomNoteButton", Toy.Plain("note.txt", new byte[] { 1, 2, 3, 4 }));
 
-            Form dialog = Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton"));
+                Form dialog = Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton"));
 
-            Assert.Equal("01020304", Ui.Find<TextBox>(dialog, "KeyTextBox").Text);
+                Assert.Equal("01020304", Ui.Find<TextBox>(dialog, "KeyTextBox").Text);
+            });
         }
 
         [Fact]
         public void NoKeyAndNoBruteforcerShowsKeyNotFoundAndStaysOpen()
         {
-            ToyConfig config = new ToyConfig();
-            Show(config, new ToyDecrypter(config), null);
-            BrowsePair();
+            Ui.Run(() =>
+            {
+                ToyConfig config = new ToyConfig();
+                Show(config, new ToyDecrypter(config), null);
+                BrowsePair();
 
-            Assert.IsType<KeyNotFoundDialog>(Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton")));
-            Assert.True(Form.Visible);
-            Assert.Null(config.KeyFile);
+                Assert.IsType<KeyNotFoundDialog>(Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "StartButton")));
+                Assert.True(Form.Visible);
+                Assert.Null(config.KeyFile);
+            });
         }
     }
 }

@@ -22,13 +22,16 @@ namespace DecrypterComponents
             Config.Settings["Verbose"] = new BaseConfig.Setting() { DisplayText = "Verbose log" };
             Decrypter = new TestDecrypter(Config);
             Decrypter.LoadKey(new BaseBruteforcer.Params() { Key = Toy.Key() });
-            Form = new MainForm(Config, Decrypter);
-            Form.Show();
+            Ui.Run(() =>
+            {
+                Form = new MainForm(Config, Decrypter);
+                Form.Show();
+            });
         }
 
         public void Dispose()
         {
-            Form.Dispose();
+            Ui.Run(Form.Dispose);
         }
     }
 
@@ -76,148 +79,169 @@ namespace DecrypterComponents
         [Fact]
         public void DecryptRestoresTheSupportedFilesOfTheFolderAndItsSubfolders()
         {
-            string top = Toy.Encrypt("a.pdf", Pdf);
-            string sub = Toy.Encrypt(Path.Combine("sub", "b.pdf"), Pdf);
-            string other = Toy.Plain("notes.txt", Pdf);
+            Ui.Run(() =>
+            {
+                string top = Toy.Encrypt("a.pdf", Pdf);
+                string sub = Toy.Encrypt(Path.Combine("sub", "b.pdf"), Pdf);
+                string other = Toy.Plain("notes.txt", Pdf);
 
-            string log = Decrypt();
+                string log = Decrypt();
 
-            Assert.Equal(Pdf, File.ReadAllBytes(Path.Combine(Toy.Folder, "a.pdf")));
-            Assert.Equal(Pdf, File.ReadAllBytes(Path.Combine(Toy.Folder, "sub", "b.pdf")));
-            Assert.Contains("File: " + top + Environment.NewLine + "Decrypted: " + top.Replace(".toy", ""), log);
-            Assert.Contains("File: " + sub + Environment.NewLine + "Decrypted: " + sub.Replace(".toy", ""), log);
-            Assert.DoesNotContain(other, log);
-            Assert.EndsWith("Finished!" + Environment.NewLine, log);
-            Assert.True(File.Exists(top));
-            Assert.Equal(Pdf, File.ReadAllBytes(other));
+                Assert.Equal(Pdf, File.ReadAllBytes(Path.Combine(Toy.Folder, "a.pdf")));
+                Assert.Equal(Pdf, File.ReadAllBytes(Path.Combine(Toy.Folder, "sub", "b.pdf")));
+                Assert.Contains("File: " + top + Environment.NewLine + "Decrypted: " + top.Replace(".toy", ""), log);
+                Assert.Contains("File: " + sub + Environment.NewLine + "Decrypted: " + sub.Replace(".toy", ""), log);
+                Assert.DoesNotContain(other, log);
+                Assert.EndsWith("Finished!" + Environment.NewLine, log);
+                Assert.True(File.Exists(top));
+                Assert.Equal(Pdf, File.ReadAllBytes(other));
+            });
         }
 
         [Fact]
         public void UncheckedKeepEncryptedFilesDeletesTheEncryptedFileOrTheBackup()
         {
-            CheckBox keep = Ui.Find<GroupBox>(Form, "SettingsGroupBox").Controls.OfType<CheckBox>().Single(c => (string)c.Tag == "KeepEncryptedFiles");
-
-            // The disclaimer guards turning the setting off.
-            Ui.Answer(DialogResult.No, () => Ui.Click(keep));
-            Assert.True(keep.Checked);
-            Ui.Answer(DialogResult.Yes, () => Ui.Click(keep));
-            Assert.False(Fixture.Config.Settings["KeepEncryptedFiles"].Checked);
-
-            try
+            Ui.Run(() =>
             {
-                string encrypted = Toy.Encrypt("a.pdf", Pdf);
-                Decrypt();
-                Assert.False(File.Exists(encrypted));
+                CheckBox keep = Ui.Find<GroupBox>(Form, "SettingsGroupBox").Controls.OfType<CheckBox>().Single(c => (string)c.Tag == "KeepEncryptedFiles");
 
-                // Decrypted in place, the file stays, with or without a backup to delete.
-                Fixture.Decrypter.InPlace = true;
-                encrypted = Toy.Encrypt("b.pdf", Pdf);
-                Decrypt();
-                Assert.Equal(Pdf, File.ReadAllBytes(encrypted));
+                // The disclaimer guards turning the setting off.
+                Ui.Answer(DialogResult.No, () => Ui.Click(keep));
+                Assert.True(keep.Checked);
+                Ui.Answer(DialogResult.Yes, () => Ui.Click(keep));
+                Assert.False(Fixture.Config.Settings["KeepEncryptedFiles"].Checked);
 
-                Fixture.Config.BackupEncryptedFile = true;
-                encrypted = Toy.Encrypt("c.pdf", Pdf);
-                Decrypt();
-                Assert.Equal(Pdf, File.ReadAllBytes(encrypted));
-                Assert.False(File.Exists(encrypted + ".bak"));
-                Assert.True(File.Exists(Path.Combine(Toy.Folder, "b.pdf.toy.bak")));
-            }
-            finally
-            {
-                // Turning it back on asks nothing.
-                Ui.Click(keep);
-                Assert.True(Fixture.Config.Settings["KeepEncryptedFiles"].Checked);
-            }
+                try
+                {
+                    string encrypted = Toy.Encrypt("a.pdf", Pdf);
+                    Decrypt();
+                    Assert.False(File.Exists(encrypted));
+
+                    // Decrypted in place, the file stays, with or without a backup to delete.
+                    Fixture.Decrypter.InPlace = true;
+                    encrypted = Toy.Encrypt("b.pdf", Pdf);
+                    Decrypt();
+                    Assert.Equal(Pdf, File.ReadAllBytes(encrypted));
+
+                    Fixture.Config.BackupEncryptedFile = true;
+                    encrypted = Toy.Encrypt("c.pdf", Pdf);
+                    Decrypt();
+                    Assert.Equal(Pdf, File.ReadAllBytes(encrypted));
+                    Assert.False(File.Exists(encrypted + ".bak"));
+                    Assert.True(File.Exists(Path.Combine(Toy.Folder, "b.pdf.toy.bak")));
+                }
+                finally
+                {
+                    // Turning it back on asks nothing.
+                    Ui.Click(keep);
+                    Assert.True(Fixture.Config.Settings["KeepEncryptedFiles"].Checked);
+                }
+            });
         }
 
         [Fact]
         public void FailuresAreLoggedAndLeaveTheFile()
         {
-            string failed = Toy.Encrypt("a.pdf", Pdf);
-            Fixture.Decrypter.Fail = true;
-            Assert.Contains("File: " + failed + Environment.NewLine + "Failed to decrypt", Decrypt());
-            Assert.True(File.Exists(failed));
-            Fixture.Decrypter.Fail = false;
+            Ui.Run(() =>
+            {
+                string failed = Toy.Encrypt("a.pdf", Pdf);
+                Fixture.Decrypter.Fail = true;
+                Assert.Contains("File: " + failed + Environment.NewLine + "Failed to decrypt", Decrypt());
+                Assert.True(File.Exists(failed));
+                Fixture.Decrypter.Fail = false;
 
-            // The toy warns of a header that its extension doesn't match, and fails where the
-            // original exists.
-            Toy.Encrypt("b.pdf", Encoding.ASCII.GetBytes("not a pdf"));
-            Toy.Plain("a.pdf", Pdf);
-            string log = Decrypt();
-            Assert.Contains("Warning: The header of " + Path.Combine(Toy.Folder, "b.pdf") + " does not match its extension", log);
-            Assert.Contains("Error: The file already exists: " + Path.Combine(Toy.Folder, "a.pdf"), log);
+                // The toy warns of a header that its extension doesn't match, and fails where the
+                // original exists.
+                Toy.Encrypt("b.pdf", Encoding.ASCII.GetBytes("not a pdf"));
+                Toy.Plain("a.pdf", Pdf);
+                string log = Decrypt();
+                Assert.Contains("Warning: The header of " + Path.Combine(Toy.Folder, "b.pdf") + " does not match its extension", log);
+                Assert.Contains("Error: The file already exists: " + Path.Combine(Toy.Folder, "a.pdf"), log);
+            });
         }
 
         [Fact]
         public void ObjectListEnablesDecryptWhileItHoldsEntries()
         {
-            ListBox list = Ui.Find<ListBox>(Form, "DecrypterObjectsListBox");
-            Ui.Click(Form, "ClearObjectsButton");
-            Assert.Empty(list.Items);
-            Assert.False(Ui.Find<Button>(Form, "DecryptButton").Enabled);
+            Ui.Run(() =>
+            {
+                ListBox list = Ui.Find<ListBox>(Form, "DecrypterObjectsListBox");
+                Ui.Click(Form, "ClearObjectsButton");
+                Assert.Empty(list.Items);
+                Assert.False(Ui.Find<Button>(Form, "DecryptButton").Enabled);
 
-            AddFolder(Toy.Folder);
-            AddFolder(Path.GetTempPath());
-            AddFolder(Environment.CurrentDirectory);
-            Assert.True(Ui.Find<Button>(Form, "DecryptButton").Enabled);
+                AddFolder(Toy.Folder);
+                AddFolder(Path.GetTempPath());
+                AddFolder(Environment.CurrentDirectory);
+                Assert.True(Ui.Find<Button>(Form, "DecryptButton").Enabled);
 
-            list.SetSelected(0, true);
-            list.SetSelected(2, true);
-            Ui.Click(Form, "RemoveObjectsButton");
-            Assert.Equal(new object[] { Path.GetTempPath() }, list.Items.Cast<object>());
+                list.SetSelected(0, true);
+                list.SetSelected(2, true);
+                Ui.Click(Form, "RemoveObjectsButton");
+                Assert.Equal(new object[] { Path.GetTempPath() }, list.Items.Cast<object>());
 
-            Ui.Click(Form, "ClearObjectsButton");
-            Assert.Empty(list.Items);
-            Assert.False(Ui.Find<Button>(Form, "DecryptButton").Enabled);
+                Ui.Click(Form, "ClearObjectsButton");
+                Assert.Empty(list.Items);
+                Assert.False(Ui.Find<Button>(Form, "DecryptButton").Enabled);
+            });
         }
 
         [Fact]
         public void SaveLogWritesTheLog()
         {
-            Toy.Encrypt("a.pdf", Pdf);
-            string log = Decrypt();
-            string file = Path.Combine(Toy.Folder, "log.txt");
+            Ui.Run(() =>
+            {
+                Toy.Encrypt("a.pdf", Pdf);
+                string log = Decrypt();
+                string file = Path.Combine(Toy.Folder, "log.txt");
 
-            Ui.Choose(Form, "SaveLogFileDialog", file);
-            Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "SaveLogButton"));
+                Ui.Choose(Form, "SaveLogFileDialog", file);
+                Ui.Answer(DialogResult.OK, () => Ui.Click(Form, "SaveLogButton"));
 
-            Assert.Equal(log, File.ReadAllText(file));
+                Assert.Equal(log, File.ReadAllText(file));
+            });
         }
 
         [Fact]
         public void WebsiteLinkOpensWithTheDecryptorsName()
         {
-            // In place of the desktop's xdg-open, first on the PATH, a script writes the link.
-            string opened = Path.Combine(Toy.Folder, "opened");
-            string script = Toy.Plain("xdg-open", Encoding.ASCII.GetBytes("#!/bin/sh\necho \"$1\" > " + opened + ".new && mv " + opened + ".new " + opened + "\n"));
-            Process.Start("chmod", "+x " + script).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", Toy.Folder + ":" + path);
+            Ui.Run(() =>
+            {
+                // In place of the desktop's xdg-open, first on the PATH, a script writes the link.
+                string opened = Path.Combine(Toy.Folder, "opened");
+                string script = Toy.Plain("xdg-open", Encoding.ASCII.GetBytes("#!/bin/sh\necho \"$1\" > " + opened + ".new && mv " + opened + ".new " + opened + "\n"));
+                Process.Start("chmod", "+x " + script).WaitForExit();
+                string path = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", Toy.Folder + ":" + path);
 
-            try
-            {
-                Ui.Find<StatusStrip>(Form, "StatusStrip").Items["WebsiteLabel"].PerformClick();
-                Ui.WaitFor(() => File.Exists(opened));
-                Assert.Equal("https://www.ralnetro.com?utm_source=Toy\n", File.ReadAllText(opened));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-            }
+                try
+                {
+                    Ui.Find<StatusStrip>(Form, "StatusStrip").Items["WebsiteLabel"].PerformClick();
+                    Ui.WaitFor(() => File.Exists(opened));
+                    Assert.Equal("https://www.ralnetro.com?utm_source=Toy\n", File.ReadAllText(opened));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PATH", path);
+                }
+            });
         }
 
         [Fact]
         public void OptionsHoldOneCheckBoxASettingAndWriteTheStateBack()
         {
-            CheckBox[] boxes = Ui.Find<GroupBox>(Form, "SettingsGroupBox").Controls.OfType<CheckBox>().ToArray();
-            Assert.Equal(Fixture.Config.Settings.Keys, boxes.Select(c => c.Tag));
-            Assert.Equal(Fixture.Config.Settings.Values.Select(s => s.DisplayText), boxes.Select(c => c.Text));
+            Ui.Run(() =>
+            {
+                CheckBox[] boxes = Ui.Find<GroupBox>(Form, "SettingsGroupBox").Controls.OfType<CheckBox>().ToArray();
+                Assert.Equal(Fixture.Config.Settings.Keys, boxes.Select(c => c.Tag));
+                Assert.Equal(Fixture.Config.Settings.Values.Select(s => s.DisplayText), boxes.Select(c => c.Text));
 
-            CheckBox verbose = boxes[1];
-            Ui.Click(verbose);
-            Assert.True(Fixture.Config.Settings["Verbose"].Checked);
-            Ui.Click(verbose);
-            Assert.False(Fixture.Config.Settings["Verbose"].Checked);
+                CheckBox verbose = boxes[1];
+                Ui.Click(verbose);
+                Assert.True(Fixture.Config.Settings["Verbose"].Checked);
+                Ui.Click(verbose);
+                Assert.False(Fixture.Config.Settings["Verbose"].Checked);
+            });
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -16,6 +18,38 @@ namespace DecrypterComponents
     /// </summary>
     public static class Ui
     {
+        private static BlockingCollection<Action> Work = new BlockingCollection<Action>();
+
+        /// <summary>
+        /// All that touches the forms runs on one thread: under Mono, every
+        /// WindowsFormsSynchronizationContext posts to the thread that made the first one.
+        /// </summary>
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in Work.GetConsumingEnumerable())
+                    action();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action action)
+        {
+            ExceptionDispatchInfo error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            Work.Add(() =>
+            {
+                try { action(); }
+                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                done.Set();
+            });
+            done.Wait();
+            error?.Throw();
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -33,13 +67,8 @@ namespace DecrypterComponents
                 ((FolderBrowserDialog)value).SelectedPath = path;
         }
 
-        /// <summary>
-        /// Clicks a button of the form, on its tab. Workers it starts report back on this thread.
-        /// </summary>
         public static void Click(Form form, string button)
         {
-            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Click(Find<Button>(form, button));
         }
 
