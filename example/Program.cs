@@ -6,8 +6,8 @@ namespace DecrypterComponents
     static class Program
     {
         /// <summary>
-        /// Finds the key first. The decryption window opens only once a key is loaded, since under
-        /// Mono Application.Run opens it even after FileSelectForm's Application.Exit.
+        /// Finds the key first. The decryption window opens only once a key is loaded: closing
+        /// FileSelectForm without one leaves nothing to decrypt.
         /// </summary>
         [STAThread]
         static void Main()
