@@ -167,8 +167,9 @@ namespace DecrypterComponents
             new MagicHeader
             (
                 ".mp4",
+                // The fourth byte is the size of the first box, which varies.
                 new byte[] { 0x00, 0x00, 0x00, 0x18, 0x66, 0x74, 0x79 },
-                new byte[] { 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF }
+                new byte[] { 0xFF, 0xFF, 0xFF, 0x00, 0xFF, 0xFF, 0xFF }
             ),
         };
 
@@ -224,8 +225,9 @@ namespace DecrypterComponents
         /// </summary>
         public static bool VerifyHeader(byte[] bytes, MagicHeader header)
         {
-            // Input shorter than the signature cannot match.
-            if (bytes.Length < header.Bytes?.Length) return false;
+            // Input shorter than the signature cannot match, nor can an unknown extension's null
+            // Bytes, as in the stream overload.
+            if (header.Bytes == null || bytes.Length < header.Bytes.Length) return false;
 
             for (int i = 0; i < header.Bytes?.Length; i++)
             {

@@ -234,10 +234,21 @@ namespace DecrypterComponents
     {
       string file = GetDroppedFile(e);
 
-      if (!string.IsNullOrEmpty(file))
+      try
       {
-        EncryptedFilePath = file;
-        EncryptedFileSelectedLabel.Text = file;
+        if (!string.IsNullOrEmpty(file))
+        {
+          // A dropped file is checked as the button checks a chosen one.
+          if (!Decrypter.FileIsSupported(file) || (!string.IsNullOrEmpty(OriginalFilePath) && !Decrypter.IsValidFilePair(file, OriginalFilePath)))
+          { throw new Exception(); }
+
+          EncryptedFilePath = file;
+          EncryptedFileSelectedLabel.Text = file;
+        }
+      }
+      catch
+      {
+        EncryptedFileSelectedLabel.Text = "File not supported";
       }
 
       EnableStartButton();
@@ -247,10 +258,20 @@ namespace DecrypterComponents
     {
       string file = GetDroppedFile(e);
 
-      if (!string.IsNullOrEmpty(file))
+      try
       {
-        OriginalFilePath = file;
-        OriginalFileSelectedLabel.Text = file;
+        if (!string.IsNullOrEmpty(file))
+        {
+          if (!string.IsNullOrEmpty(EncryptedFilePath) && !Decrypter.IsValidFilePair(EncryptedFilePath, file))
+          { throw new Exception(); }
+
+          OriginalFilePath = file;
+          OriginalFileSelectedLabel.Text = file;
+        }
+      }
+      catch
+      {
+        OriginalFileSelectedLabel.Text = "File not supported";
       }
 
       EnableStartButton();
@@ -262,8 +283,15 @@ namespace DecrypterComponents
 
       if(!string.IsNullOrEmpty(file))
       {
-        RansomNoteFilePath = file;
-        RansomNoteSelectedLabel.Text = file;
+        if (Decrypter.IsValidRansomNote(file))
+        {
+          RansomNoteFilePath = file;
+          RansomNoteSelectedLabel.Text = file;
+        }
+        else
+        {
+          RansomNoteSelectedLabel.Text = "File not supported";
+        }
       }
 
       EnableStartButton();

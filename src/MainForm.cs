@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Security;
 using System.Windows.Forms;
 
@@ -252,13 +253,18 @@ namespace DecrypterComponents
             // A start request while a run is in progress is ignored.
             if (!DecryptWorker.IsBusy)
             {
-                DecryptWorker.RunWorkerAsync(directories);
+                // The worker gets a copy, since the user may change the list while it runs.
+                DecryptWorker.RunWorkerAsync(directories.Cast<string>().ToArray());
                 AbortButton.Enabled = true;
             }
         }
 
         private void DecryptDirectory(string directory)
         {
+            // After an abort, no further folder is listed.
+            if (DecryptWorker.CancellationPending)
+                return;
+
             try
             {
                 // Both listings are taken before any file is decrypted. Files written into the
@@ -269,8 +275,8 @@ namespace DecrypterComponents
                 foreach (string filePath in files)
                 {
                     // Cancellation is checked once per file, so the current file always finishes.
-                    // Returning here also skips this folder's subfolders. Each parent reaches this
-                    // check again in its next child folder.
+                    // Returning here also skips this folder's subfolders, and each parent's next
+                    // child folder returns before its listing.
                     if (DecryptWorker.CancellationPending)
                         return;
 
@@ -377,7 +383,7 @@ namespace DecrypterComponents
 
         private void DecryptWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            ListBox.ObjectCollection objects = (ListBox.ObjectCollection)e.Argument;
+            string[] objects = (string[])e.Argument;
 
             // The key is prepared once per run, before any folder is walked. Passing it by ref
             // lets the decrypter replace Config.KeyFile.
@@ -413,6 +419,7 @@ namespace DecrypterComponents
                 UpdateResults(Environment.NewLine + "Finished!");
 
             AbortButton.Enabled = false;
+            EnableDecryptButton();
         }
 
         #endregion

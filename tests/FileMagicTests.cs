@@ -12,6 +12,12 @@ namespace DecrypterComponents
             Assert.True(FileMagic.VerifyHeader(new byte[] { 0xFF, 0xD8, 0xFF, 0xE1, 0x00 }, ".jpg"));
             Assert.False(FileMagic.VerifyHeader(new byte[] { 0xFE, 0xD8, 0xFF, 0xE0 }, ".jpg"));
             Assert.False(FileMagic.VerifyHeader(new byte[] { 0xFF, 0xD8, 0xFF }, ".jpg"));
+
+            // An extension the list lacks matches nothing, as with a stream.
+            Assert.False(FileMagic.VerifyHeader(new byte[] { 0xFF, 0xD8, 0xFF, 0xE0 }, ".xyz"));
+
+            // An MP4's first box may have another size than 24 bytes.
+            Assert.True(FileMagic.VerifyHeader(new byte[] { 0x00, 0x00, 0x00, 0x20, 0x66, 0x74, 0x79, 0x70 }, ".mp4"));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -43,6 +44,13 @@ namespace DecrypterComponents
             Browse("OpenOriginalFileDialog", "OriginalFileButton", Toy.Plain("a.txt", Text));
         }
 
+        private void Drop(string control, string path)
+        {
+            DataObject data = new DataObject(DataFormats.FileDrop, new string[] { path });
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Ui.Find<Control>(Form, control), new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+        }
+
         [Theory]
         [InlineData(true, false)]
         [InlineData(false, true)]
@@ -83,6 +91,30 @@ namespace DecrypterComponents
 
                 Assert.Equal("File not supported", Ui.Find<Label>(Form, "OriginalFileSelectedLabel").Text);
                 Assert.True(Ui.Find<Button>(Form, "StartButton").Enabled);
+            });
+        }
+
+        [Fact]
+        public void DroppedFilesAreCheckedAsChosenOnes()
+        {
+            Ui.Run(() =>
+            {
+                ToyConfig config = new ToyConfig() { RansomNoteRequired = true };
+                Show(config, new ToyDecrypter(config), null);
+
+                Drop("EncryptedFileButton", Toy.Plain("a.txt", Text));
+                Assert.Equal("File not supported", Ui.Find<Label>(Form, "EncryptedFileSelectedLabel").Text);
+                string encrypted = Toy.Encrypt("a.txt", Text);
+                Drop("EncryptedFileLabel", encrypted);
+                Assert.Equal(encrypted, Ui.Find<Label>(Form, "EncryptedFileSelectedLabel").Text);
+
+                Drop("OriginalFileButton", Toy.Plain("longer.txt", Encoding.ASCII.GetBytes("hello longer toy world")));
+                Assert.Equal("File not supported", Ui.Find<Label>(Form, "OriginalFileSelectedLabel").Text);
+
+                // The toy leaves no ransom note, so it takes none.
+                Drop("RansomNoteButton", Toy.Plain("note.txt", Text));
+                Assert.Equal("File not supported", Ui.Find<Label>(Form, "RansomNoteSelectedLabel").Text);
+                Assert.False(Ui.Find<Button>(Form, "StartButton").Enabled);
             });
         }
 

@@ -51,6 +51,7 @@ namespace DecrypterComponents
 
         public void Dispose()
         {
+            Fixture.Decrypter.Pause.Set();
             Toy.Dispose();
             Fixture.Config.BackupEncryptedFile = Fixture.Decrypter.Fail = Fixture.Decrypter.InPlace = false;
         }
@@ -95,6 +96,35 @@ namespace DecrypterComponents
                 Assert.EndsWith("Finished!" + Environment.NewLine, log);
                 Assert.True(File.Exists(top));
                 Assert.Equal(Pdf, File.ReadAllBytes(other));
+            });
+        }
+
+        [Fact]
+        public void ListChangedDuringARunLeavesTheRunAsItStarted()
+        {
+            Ui.Run(() =>
+            {
+                using (Toy other = new Toy())
+                {
+                    string first = Toy.Encrypt("a.pdf", Pdf);
+                    string second = other.Encrypt("b.pdf", Pdf);
+                    Ui.Click(Form, "ClearObjectsButton");
+                    AddFolder(Toy.Folder);
+                    AddFolder(other.Folder);
+                    TextBox log = Ui.Find<TextBox>(Form, "ResultsTextbox");
+                    log.Clear();
+
+                    // The run waits in the first file while the user clears the list.
+                    Fixture.Decrypter.Pause.Reset();
+                    Ui.Click(Form, "DecryptButton");
+                    Ui.WaitFor(() => log.Text.Contains("File: " + first));
+                    Ui.Click(Form, "ClearObjectsButton");
+                    Fixture.Decrypter.Pause.Set();
+                    Ui.WaitFor(() => !MainForm.DecryptWorker.IsBusy);
+
+                    Assert.Contains("Decrypted: " + second.Replace(".toy", ""), log.Text);
+                    Assert.DoesNotContain("Error", log.Text);
+                }
             });
         }
 

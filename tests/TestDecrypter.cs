@@ -1,15 +1,18 @@
 using System.IO;
+using System.Threading;
 
 namespace DecrypterComponents
 {
     /// <summary>
     /// The toy's decrypter with the branches the toy never takes: a key that stands in the ransom
-    /// note, a failure without an exception, and a decryption in place that keeps a backup.
+    /// note, a failure without an exception, and a decryption in place that keeps a backup. Reset,
+    /// Pause holds each file back.
     /// </summary>
     public class TestDecrypter : ToyDecrypter
     {
         public bool Fail;
         public bool InPlace;
+        public ManualResetEventSlim Pause = new ManualResetEventSlim(true);
 
         public TestDecrypter(ToyConfig config)
             : base(config)
@@ -20,6 +23,7 @@ namespace DecrypterComponents
         {
             newFileSize = 0;
             decryptionDetails = null;
+            Pause.Wait();
             if (Fail)
                 return null;
             if (!InPlace)
