@@ -26,7 +26,7 @@ namespace DecrypterComponents
                 byte[] key = new byte[4];
                 new Random(seed).NextBytes(key);
 
-                if (encrypted.Select((b, i) => (byte)(b ^ key[i % 4])).SequenceEqual(original.Take(encrypted.Length)))
+                if (encrypted.Select((b, i) => (byte)(b ^ key[i % key.Length])).SequenceEqual(original.Take(encrypted.Length)))
                     return key;
             }
 

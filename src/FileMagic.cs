@@ -229,7 +229,7 @@ namespace DecrypterComponents
             // Bytes, as in the stream overload.
             if (header.Bytes == null || bytes.Length < header.Bytes.Length) return false;
 
-            for (int i = 0; i < header.Bytes?.Length; i++)
+            for (int i = 0; i < header.Bytes.Length; i++)
             {
                 if ((bytes[i] & header.Mask[i]) != (header.Bytes[i] & header.Mask[i]))
                 {
